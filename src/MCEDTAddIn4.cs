@@ -38,7 +38,7 @@ namespace AlvoLia.TotalMediaTheatre
 
             // The player starts whatever the playback state is; the bare file name is resolved by
             // Windows' search rules.
-            Process.Start("MMCEDT4.exe");
+            Process.Start("MMCEDT4.exe")?.Dispose();
         }
     }
 }
