@@ -26,13 +26,13 @@ namespace AlvoLia.TotalMediaTheatre
         public void Launch(AddInHost host)
         {
             MediaExperience mce = host.CurrentExperience;
-            MediaTransport tmc = null;
+            MediaTransport transport = null;
          
             // CurrentExperience can be null, leaving the transport null.
             if (mce != null)
-                tmc = mce.Transport;
+                transport = mce.Transport;
 
-            if ((tmc != null) && (tmc.PlayRate > 0.9f))
+            if ((transport != null) && (transport.PlayRate > 0.9f))
             {
             }
 
